@@ -17,6 +17,1002 @@ namespace info
         {
             public sealed partial class ObbaServerPrxHelper : Ice.ObjectPrxHelperBase, ObbaServerPrx
             {
+                private const string __appendAllToClasspath_name = "appendAllToClasspath";
+
+                private const string __appendToClasspath_name = "appendToClasspath";
+
+                private const string __callMethod_name = "callMethod";
+
+                private const string __castObject_name = "castObject";
+
+                private const string __getDebuggingInfo_name = "getDebuggingInfo";
+
+                private const string __getHandle_name = "getHandle";
+
+                private const string __getObjectDouble_name = "getObjectDouble";
+
+                private const string __getObjectDoubleMatrix_name = "getObjectDoubleMatrix";
+
+                private const string __getObjectDoubleVector_name = "getObjectDoubleVector";
+
+                private const string __getObjectString_name = "getObjectString";
+
+                private const string __getObjectStringMatrix_name = "getObjectStringMatrix";
+
+                private const string __getObjectStringVector_name = "getObjectStringVector";
+
+                private const string __getObjectType_name = "getObjectType";
+
+                private const string __getProperty_name = "getProperty";
+
+                private const string __init_name = "init";
+
+                private const string __loadObjects_name = "loadObjects";
+
+                private const string __makeObject_name = "makeObject";
+
+                private const string __makePrimitiveDouble_name = "makePrimitiveDouble";
+
+                private const string __makePrimitiveDoubleMatrix_name = "makePrimitiveDoubleMatrix";
+
+                private const string __makePrimitiveDoubleVector_name = "makePrimitiveDoubleVector";
+
+                private const string __makePrimitiveString_name = "makePrimitiveString";
+
+                private const string __makePrimitiveStringMatrix_name = "makePrimitiveStringMatrix";
+
+                private const string __makePrimitiveStringVector_name = "makePrimitiveStringVector";
+
+                private const string __releaseObject_name = "releaseObject";
+
+                private const string __releaseObjectDeferred_name = "releaseObjectDeferred";
+
+                private const string __runMethod_name = "runMethod";
+
+                private const string __saveObjects_name = "saveObjects";
+
+                private const string __setControlPanelVisible_name = "setControlPanelVisible";
+
+                private const string __setDebuggingInfo_name = "setDebuggingInfo";
+
+                private const string __setProperty_name = "setProperty";
+
+                private const string __shutdown_name = "shutdown";
+
+                private const string __syncObjects_name = "syncObjects";
+
+                public string appendAllToClasspath(string path)
+                {
+                    return appendAllToClasspath(path, null, false);
+                }
+
+                public string appendAllToClasspath(string path, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return appendAllToClasspath(path, context__, true);
+                }
+
+                private string appendAllToClasspath(string path, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __appendAllToClasspath_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__appendAllToClasspath_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.appendAllToClasspath(path, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string appendToClasspath(string path)
+                {
+                    return appendToClasspath(path, null, false);
+                }
+
+                public string appendToClasspath(string path, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return appendToClasspath(path, context__, true);
+                }
+
+                private string appendToClasspath(string path, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __appendToClasspath_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__appendToClasspath_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.appendToClasspath(path, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string callMethod(string resultId, string objectId, string methodName, string[] parameters)
+                {
+                    return callMethod(resultId, objectId, methodName, parameters, null, false);
+                }
+
+                public string callMethod(string resultId, string objectId, string methodName, string[] parameters, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return callMethod(resultId, objectId, methodName, parameters, context__, true);
+                }
+
+                private string callMethod(string resultId, string objectId, string methodName, string[] parameters, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __callMethod_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__callMethod_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.callMethod(resultId, objectId, methodName, parameters, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string castObject(string objectHandel, string className)
+                {
+                    return castObject(objectHandel, className, null, false);
+                }
+
+                public string castObject(string objectHandel, string className, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return castObject(objectHandel, className, context__, true);
+                }
+
+                private string castObject(string objectHandel, string className, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __castObject_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__castObject_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.castObject(objectHandel, className, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string getDebuggingInfo(string key)
+                {
+                    return getDebuggingInfo(key, null, false);
+                }
+
+                public string getDebuggingInfo(string key, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return getDebuggingInfo(key, context__, true);
+                }
+
+                private string getDebuggingInfo(string key, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __getDebuggingInfo_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__getDebuggingInfo_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.getDebuggingInfo(key, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string getHandle(string objectLabel)
+                {
+                    return getHandle(objectLabel, null, false);
+                }
+
+                public string getHandle(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return getHandle(objectLabel, context__, true);
+                }
+
+                private string getHandle(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __getHandle_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__getHandle_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.getHandle(objectLabel, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public double getObjectDouble(string objectLabel)
+                {
+                    return getObjectDouble(objectLabel, null, false);
+                }
+
+                public double getObjectDouble(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return getObjectDouble(objectLabel, context__, true);
+                }
+
+                private double getObjectDouble(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __getObjectDouble_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__getObjectDouble_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.getObjectDouble(objectLabel, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public double[][] getObjectDoubleMatrix(string objectLabel)
+                {
+                    return getObjectDoubleMatrix(objectLabel, null, false);
+                }
+
+                public double[][] getObjectDoubleMatrix(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return getObjectDoubleMatrix(objectLabel, context__, true);
+                }
+
+                private double[][] getObjectDoubleMatrix(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __getObjectDoubleMatrix_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__getObjectDoubleMatrix_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.getObjectDoubleMatrix(objectLabel, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public double[] getObjectDoubleVector(string objectLabel)
+                {
+                    return getObjectDoubleVector(objectLabel, null, false);
+                }
+
+                public double[] getObjectDoubleVector(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return getObjectDoubleVector(objectLabel, context__, true);
+                }
+
+                private double[] getObjectDoubleVector(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __getObjectDoubleVector_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__getObjectDoubleVector_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.getObjectDoubleVector(objectLabel, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string getObjectString(string objectLabel)
+                {
+                    return getObjectString(objectLabel, null, false);
+                }
+
+                public string getObjectString(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return getObjectString(objectLabel, context__, true);
+                }
+
+                private string getObjectString(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __getObjectString_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__getObjectString_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.getObjectString(objectLabel, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string[][] getObjectStringMatrix(string objectLabel)
+                {
+                    return getObjectStringMatrix(objectLabel, null, false);
+                }
+
+                public string[][] getObjectStringMatrix(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return getObjectStringMatrix(objectLabel, context__, true);
+                }
+
+                private string[][] getObjectStringMatrix(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __getObjectStringMatrix_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__getObjectStringMatrix_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.getObjectStringMatrix(objectLabel, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string[] getObjectStringVector(string objectLabel)
+                {
+                    return getObjectStringVector(objectLabel, null, false);
+                }
+
+                public string[] getObjectStringVector(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return getObjectStringVector(objectLabel, context__, true);
+                }
+
+                private string[] getObjectStringVector(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __getObjectStringVector_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__getObjectStringVector_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.getObjectStringVector(objectLabel, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string getObjectType(string objectLabel)
+                {
+                    return getObjectType(objectLabel, null, false);
+                }
+
+                public string getObjectType(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return getObjectType(objectLabel, context__, true);
+                }
+
+                private string getObjectType(string objectLabel, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __getObjectType_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__getObjectType_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.getObjectType(objectLabel, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string getProperty(string key)
+                {
+                    return getProperty(key, null, false);
+                }
+
+                public string getProperty(string key, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return getProperty(key, context__, true);
+                }
+
+                private string getProperty(string key, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __getProperty_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__getProperty_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.getProperty(key, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public void init(string propertiesPath, string clientName)
+                {
+                    init(propertiesPath, clientName, null, false);
+                }
+
+                public void init(string propertiesPath, string clientName, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    init(propertiesPath, clientName, context__, true);
+                }
+
+                private void init(string propertiesPath, string clientName, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __init_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__init_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                del.init(propertiesPath, clientName, context__, observer__);
+                                return;
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string[] loadObjects(string filename, string[] objectIDs)
+                {
+                    return loadObjects(filename, objectIDs, null, false);
+                }
+
+                public string[] loadObjects(string filename, string[] objectIDs, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return loadObjects(filename, objectIDs, context__, true);
+                }
+
+                private string[] loadObjects(string filename, string[] objectIDs, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __loadObjects_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__loadObjects_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.loadObjects(filename, objectIDs, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string makeObject(string objectLabel, string className, string[] parameters)
+                {
+                    return makeObject(objectLabel, className, parameters, null, false);
+                }
+
+                public string makeObject(string objectLabel, string className, string[] parameters, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return makeObject(objectLabel, className, parameters, context__, true);
+                }
+
+                private string makeObject(string objectLabel, string className, string[] parameters, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __makeObject_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__makeObject_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.makeObject(objectLabel, className, parameters, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string makePrimitiveDouble(string objectLabel, string classType, double value)
+                {
+                    return makePrimitiveDouble(objectLabel, classType, value, null, false);
+                }
+
+                public string makePrimitiveDouble(string objectLabel, string classType, double value, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return makePrimitiveDouble(objectLabel, classType, value, context__, true);
+                }
+
+                private string makePrimitiveDouble(string objectLabel, string classType, double value, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __makePrimitiveDouble_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__makePrimitiveDouble_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.makePrimitiveDouble(objectLabel, classType, value, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
+                public string makePrimitiveDoubleMatrix(string objectLabel, string classType, double[][] value)
+                {
+                    return makePrimitiveDoubleMatrix(objectLabel, classType, value, null, false);
+                }
+
+                public string makePrimitiveDoubleMatrix(string objectLabel, string classType, double[][] value, global::System.Collections.Generic.Dictionary<string, string> context__)
+                {
+                    return makePrimitiveDoubleMatrix(objectLabel, classType, value, context__, true);
+                }
+
+                private string makePrimitiveDoubleMatrix(string objectLabel, string classType, double[][] value, global::System.Collections.Generic.Dictionary<string, string> context__, bool explicitContext__)
+                {
+                    if(explicitContext__ && context__ == null)
+                    {
+                        context__ = emptyContext_;
+                    }
+                    Ice.Instrumentation.InvocationObserver observer__ = IceInternal.ObserverHelper.get(this, __makePrimitiveDoubleMatrix_name, context__);
+                    int cnt = 0;
+                    try
+                    {
+                        while(true)
+                        {
+                            Ice.ObjectDel_ delBase = null;
+                            try
+                            {
+                                checkTwowayOnly__(__makePrimitiveDoubleMatrix_name);
+                                delBase = getDelegate__(false);
+                                ObbaServerDel_ del = (ObbaServerDel_)delBase;
+                                return del.makePrimitiveDoubleMatrix(objectLabel, classType, value, context__, observer__);
+                            }
+                            catch(IceInternal.LocalExceptionWrapper ex)
+                            {
+                                handleExceptionWrapper__(delBase, ex, observer__);
+                            }
+                            catch(Ice.LocalException ex)
+                            {
+                                handleException__(delBase, ex, true, ref cnt, observer__);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if(observer__ != null)
+                        {
+                            observer__.detach();
+                        }
+                    }
+                }
+
                 public string makePrimitiveDoubleVector(string objectLabel, string classType, double[] value)
                 {
                     return makePrimitiveDoubleVector(objectLabel, classType, value, null, false);

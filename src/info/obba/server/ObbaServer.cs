@@ -4,6 +4,45 @@ using System.Collections.Generic;
 namespace info.obba.server
 {
     [GeneratedCode("slice2cs", "3.5.0")]
+    public class ObbaException : Ice.UserException
+    {
+        public string message;
+
+        public ObbaException()
+        {
+        }
+
+        public ObbaException(string message)
+        {
+            this.message = message;
+        }
+
+        public override string ice_name()
+        {
+            return "info::obba::server::ObbaException";
+        }
+
+        protected override void writeImpl__(IceInternal.BasicStream os__)
+        {
+            os__.startWriteSlice("::info::obba::server::ObbaException", -1, true);
+            os__.writeString(message);
+            os__.endWriteSlice();
+        }
+
+        protected override void readImpl__(IceInternal.BasicStream is__)
+        {
+            is__.startReadSlice();
+            message = is__.readString();
+            is__.endReadSlice();
+        }
+    }
+
+    [GeneratedCode("slice2cs", "3.5.0")]
+    public interface ObbaServer : Ice.Object, ObbaServerOperations_, ObbaServerOperationsNC_
+    {
+    }
+
+    [GeneratedCode("slice2cs", "3.5.0")]
     public delegate void Callback_ObbaServer_appendAllToClasspath(string ret__);
     [GeneratedCode("slice2cs", "3.5.0")]
     public delegate void Callback_ObbaServer_appendToClasspath(string ret__);
@@ -140,5 +179,93 @@ namespace info.obba.server
         string getProperty(string key);
         void setProperty(string key, string value);
         void shutdown();
+    }
+
+    [GeneratedCode("slice2cs", "3.5.0")]
+    public sealed class DoubleVectorHelper
+    {
+        public static void write(IceInternal.BasicStream os__, double[] v__)
+        {
+            os__.writeDoubleSeq(v__);
+        }
+
+        public static double[] read(IceInternal.BasicStream is__)
+        {
+            return is__.readDoubleSeq();
+        }
+    }
+
+    [GeneratedCode("slice2cs", "3.5.0")]
+    public sealed class DoubleMatrixHelper
+    {
+        public static void write(IceInternal.BasicStream os__, double[][] v__)
+        {
+            if(v__ == null)
+            {
+                os__.writeSize(0);
+            }
+            else
+            {
+                os__.writeSize(v__.Length);
+                for(int ix__ = 0; ix__ < v__.Length; ++ix__)
+                {
+                    DoubleVectorHelper.write(os__, v__[ix__]);
+                }
+            }
+        }
+
+        public static double[][] read(IceInternal.BasicStream is__)
+        {
+            double[][] v__ = new double[is__.readSize()][];
+            for(int ix__ = 0; ix__ < v__.Length; ++ix__)
+            {
+                v__[ix__] = DoubleVectorHelper.read(is__);
+            }
+            return v__;
+        }
+    }
+
+    [GeneratedCode("slice2cs", "3.5.0")]
+    public sealed class StringVectorHelper
+    {
+        public static void write(IceInternal.BasicStream os__, string[] v__)
+        {
+            os__.writeStringSeq(v__);
+        }
+
+        public static string[] read(IceInternal.BasicStream is__)
+        {
+            return is__.readStringSeq();
+        }
+    }
+
+    [GeneratedCode("slice2cs", "3.5.0")]
+    public sealed class StringMatrixHelper
+    {
+        public static void write(IceInternal.BasicStream os__, string[][] v__)
+        {
+            if(v__ == null)
+            {
+                os__.writeSize(0);
+            }
+            else
+            {
+                os__.writeSize(v__.Length);
+                for(int ix__ = 0; ix__ < v__.Length; ++ix__)
+                {
+                    StringVectorHelper.write(os__, v__[ix__]);
+                }
+            }
+        }
+
+        public static string[][] read(IceInternal.BasicStream is__)
+        {
+            string[][] v__ = new string[is__.readSize()][];
+            for(int ix__ = 0; ix__ < v__.Length; ++ix__)
+            {
+                v__[ix__] = StringVectorHelper.read(is__);
+            }
+            return v__;
+        }
     }
 }
