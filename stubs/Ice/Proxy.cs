@@ -134,7 +134,7 @@ namespace Ice
         internal IceInternal.RequestHandler getRequestHandler__()
         {
             ObjectAdapter adapter = communicator_.findAdapter__(identity_);
-            if(adapter == null && secure_)
+            if(adapter == null && (secure_ || endpoints_.Count == 0))
             {
                 throw new NoEndpointException(ToString());
             }
@@ -142,7 +142,10 @@ namespace Ice
                                                   adapter == null ? communicator_.getConnection__(endpoints_) : null);
         }
 
-        /// <summary>The call failed before its request went out: the next call starts afresh.</summary>
+        /// <summary>
+        /// The call failed before its request went out: the next call starts afresh. This runtime
+        /// never retries, so the failure goes to the caller (sleep and cnt are not used).
+        /// </summary>
         public void handleException__(ObjectDel_ del, LocalException ex, bool sleep, ref int cnt, Instrumentation.InvocationObserver observer)
         {
             forget(del);

@@ -347,7 +347,8 @@ namespace ObbaServerStandIn
                 }
                 else if(type.IsPrimitive && args[i] is IConvertible && !(args[i] is string))
                 {
-                    converted[i] = Convert.ChangeType(args[i], type, CultureInfo.InvariantCulture);
+                    object arg = args[i];
+                    converted[i] = attempt(() => Convert.ChangeType(arg, type, CultureInfo.InvariantCulture));
                 }
                 else
                 {
@@ -442,7 +443,7 @@ namespace ObbaServerStandIn
             {
                 return DateTime.FromOADate(number);
             }
-            return Convert.ChangeType(number, type, CultureInfo.InvariantCulture);
+            return attempt(() => Convert.ChangeType(number, type, CultureInfo.InvariantCulture));
         }
 
         private static Array toArray(object[] values, string classType)
