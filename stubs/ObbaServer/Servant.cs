@@ -227,7 +227,7 @@ namespace ObbaServerStandIn
         public override string saveObjects(string filename, string[] objectIDs, Ice.Current current__)
         {
             Dictionary<string, object> saved = (objectIDs.Length == 0 ? objects_.Keys.ToArray() : objectIDs).ToDictionary(label => label, get);
-            attempt(() =>
+            return attempt(() =>
                 {
                     using(FileStream file = File.Create(filename))
                     {
@@ -235,7 +235,6 @@ namespace ObbaServerStandIn
                     }
                     return filename;
                 });
-            return filename;
         }
 
         /// <summary>The control panel is this console: shown, it lists the objects.</summary>
