@@ -32,7 +32,7 @@ namespace Ice
         public Properties properties;
     }
 
-    /// <summary>A plain key/value store.</summary>
+    /// <summary>A plain key/value store; this runtime reads none of its keys (no size limit, for one).</summary>
     public class Properties
     {
         private readonly Dictionary<string, string> properties_ = new Dictionary<string, string>();
@@ -77,7 +77,7 @@ namespace Ice
 
         public static Communicator initialize(InitializationData initData)
         {
-            return new Communicator(initData.properties ?? createProperties());
+            return new Communicator();
         }
 
         /// <summary>"name" or "category/name".</summary>
@@ -102,12 +102,9 @@ namespace Ice
         private bool shutdown_;
         private int dispatching_;
 
-        internal Communicator(Properties properties)
+        internal Communicator()
         {
-            this.properties = properties;
         }
-
-        internal Properties properties { get; private set; }
 
         /// <summary>
         /// Parses "identity:tcp -h host -p port:udp ...:ssl ..."; only the tcp endpoints are kept,

@@ -122,7 +122,7 @@ namespace Ice
                     else
                     {
                         ObjectDelM_ m = createDelegateM__();
-                        m.setup__(getRequestHandler__());
+                        m.setup__(requestHandler(null));
                         delegate_ = m;
                     }
                 }
@@ -133,7 +133,11 @@ namespace Ice
         /// <summary>What sends this proxy's requests as bytes: the servant's adapter, or a connection.</summary>
         internal IceInternal.RequestHandler getRequestHandler__()
         {
-            ObjectAdapter adapter = communicator_.findAdapter__(identity_);
+            return requestHandler(communicator_.findAdapter__(identity_));
+        }
+
+        private IceInternal.RequestHandler requestHandler(ObjectAdapter adapter)
+        {
             if(adapter == null && (secure_ || endpoints_.Count == 0))
             {
                 throw new NoEndpointException(ToString());
