@@ -337,7 +337,6 @@ namespace Obba
         }
 
 
-        [ComRegisterFunctionAttribute]
         public bool shutdownLocalServer()
         {
             // Kills the server only if this instance started it, the server reports itself local,

@@ -94,7 +94,7 @@ namespace Obba
         {
             string[,] result = new string[rows(), cols()];
 
-            for (int i=0; i < data.Length; i++) {
+            for (int i=0; data != null && i < data.Length; i++) {
                 for (int j=0; j < data[i].Length; j++) {
                     result[i, j] = data[i][j];
                 }
@@ -301,7 +301,7 @@ namespace Obba
         {
             double[,] result = new double[rows(), cols()];
 
-            for (int i=0; i < data.Length; i++) {
+            for (int i=0; data != null && i < data.Length; i++) {
                 for (int j=0; j < data[i].Length; j++) {
                     result[i, j] = data[i][j];
                 }

@@ -2,7 +2,9 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
+using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using Microsoft.Win32;
 using Obba;
@@ -76,7 +78,8 @@ public class StartupTests
         Registry.ClassesRoot.CreateSubKey(clsid + @"\InprocServer32").Close();
         try
         {
-            Functions.RegisterFunction(typeof(Functions));
+            // As the registrar does: the one registration function, found by its attribute.
+            typeof(Functions).GetMethods().Single(m => m.IsDefined(typeof(ComRegisterFunctionAttribute), false)).Invoke(null, new object[] { typeof(Functions) });
             Assert.NotNull(Registry.ClassesRoot.OpenSubKey(clsid + @"\Programmable"));
             Assert.EndsWith("mscoree.dll", (string)Registry.ClassesRoot.OpenSubKey(clsid + @"\InprocServer32").GetValue(""));
 
