@@ -22,7 +22,6 @@ namespace ObbaServerStandIn
         private readonly Dictionary<string, string> properties_ = new Dictionary<string, string>();
         private readonly Dictionary<string, string> debuggingInfo_ = new Dictionary<string, string>();
         private string clientName_;
-        private bool controlPanelVisible_;
 
         public Servant(Ice.Communicator communicator)
         {
@@ -240,8 +239,7 @@ namespace ObbaServerStandIn
         /// <summary>The control panel is this console: shown, it lists the objects.</summary>
         public override void setControlPanelVisible(bool isVisible, Ice.Current current__)
         {
-            controlPanelVisible_ = isVisible;
-            if(controlPanelVisible_)
+            if(isVisible)
             {
                 Console.WriteLine("Objects of " + clientName_ + ":");
                 foreach(KeyValuePair<string, object> entry in objects_)
