@@ -32,17 +32,11 @@ namespace Ice
         public Properties properties;
     }
 
-    /// <summary>A plain key/value store; this runtime reads none of its keys (no size limit, for one).</summary>
     public class Properties
     {
-        private readonly Dictionary<string, string> properties_ = new Dictionary<string, string>();
-
+        /// <summary>This runtime honours no property (no size limit, for one), so none is kept.</summary>
         public void setProperty(string key, string value)
         {
-            lock(properties_)
-            {
-                properties_[key] = value;
-            }
         }
     }
 
