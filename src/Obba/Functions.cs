@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
-using System.Linq;
 using System.Net.Sockets;
 
 using Microsoft.Win32;
@@ -501,20 +500,14 @@ namespace Obba
                 objectType == "[Ljava.lang.Float;" || objectType == "[Ljava.lang.Integer;" ||
                 objectType == "[Ljava.lang.Boolean;" || objectType == "[Ljava.util.Date;")
             {
-                double[] res = getObbaInstance().getObjectDoubleVector(objectLabel);
-                DoubleVector bla = new DoubleVector();
-                bla.set(res);
-                return bla;
+                return new DoubleVector(getObbaInstance().getObjectDoubleVector(objectLabel));
             }
             else if (objectType == "[[D" || objectType == "[[F" || objectType == "[[I" ||
                 objectType == "[[Z" || objectType == "[[Ljava.lang.Double;" ||
                 objectType == "[[Ljava.lang.Float;" || objectType == "[[Ljava.lang.Integer;" ||
                 objectType == "[[Ljava.lang.Boolean;" || objectType == "[[Ljava.util.Date;")
             {
-                double[][] res = getObbaInstance().getObjectDoubleMatrix(objectLabel);
-                DoubleMatrix bla = new DoubleMatrix();
-                bla.set(res);
-                return bla;
+                return new DoubleMatrix(getObbaInstance().getObjectDoubleMatrix(objectLabel));
             }
             else if (objectType == "java.lang.Character" || objectType == "java.lang.String")
             {
@@ -522,17 +515,11 @@ namespace Obba
             }
             else if (objectType == "[C" || objectType == "[Ljava.lang.String;")
             {
-                string[] res = getObbaInstance().getObjectStringVector(objectLabel);
-                StringVector bla = new StringVector();
-                bla.set(res);
-                return bla;
+                return new StringVector(getObbaInstance().getObjectStringVector(objectLabel));
             }
             else if (objectType == "[[C" || objectType == "[[Ljava.lang.String;")
             {
-                string[][] res = getObbaInstance().getObjectStringMatrix(objectLabel);
-                StringMatrix bla = new StringMatrix();
-                bla.set(res);
-                return bla;
+                return new StringMatrix(getObbaInstance().getObjectStringMatrix(objectLabel));
             }
             return new StringValue(getObbaInstance().getObjectString(objectLabel));
         }

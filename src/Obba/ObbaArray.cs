@@ -194,8 +194,7 @@ namespace Obba
         /// </summary>
         public void appendValue(StringVector vector)
         {
-            var temp = data.ToList<string>();
-            data = temp.
+            data = data.ToList<string>().
                      Concat(vector.data).
                      ToArray();
         }
