@@ -5,7 +5,7 @@ using info.obba.server;
 using Obba;
 using Xunit;
 
-/// <summary>Each job of Functions, as the spreadsheet calls it, against the server stand-in.</summary>
+/// <summary>Each call of Functions, made as the spreadsheet makes it, against the server stand-in.</summary>
 [Collection("server")]
 public class FunctionsTests
 {
