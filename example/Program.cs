@@ -1,7 +1,6 @@
 // Does the spreadsheet's part: creates Functions, fills inputs made by its factory, makes a number,
 // a vector and an object, calls a method, and prints what comes back.
 using System;
-using System.Linq;
 using Obba;
 
 public static class Program
